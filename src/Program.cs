@@ -16,10 +16,10 @@ namespace ConsoleApp2
 
             //ファイル名を取得
             string ExeName = System.IO.Path.GetFileName(AssemblyAllPath);
-            // The leading backslash means only the final "\name.exe" segment is stripped below,
+            // The leading directory separator means only the final "\name.exe" segment is stripped below,
             // though Replace removes every occurrence, so a folder containing the same "\name.exe"
             // text would also be cut.
-            ExeName = @"\" + ExeName;
+            ExeName = Path.DirectorySeparatorChar + ExeName;
 
             //exeまでのパスを取り出し
             string AssemblyCurrentDirectory = (AssemblyAllPath.Replace(ExeName, ""));
